@@ -4,6 +4,10 @@ using UnityEngine;
 [global::System.Serializable]
 public partial class WaterMovement : MonoBehaviour
 {
+	public float speed;
+	public float alpha;
+	public int waveScale;
+
 	public WaterMovement() 
 	{
 		speed = 0.7F;
