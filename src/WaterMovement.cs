@@ -23,12 +23,10 @@ public partial class WaterMovement : MonoBehaviour
 		float value = (Mathf.PingPong((t * this.speed), 100) * 0.15F);
 		Vector2 textureOffset = new Vector2(value, value);
 		this.gameObject.GetComponent<Renderer>().material.mainTextureOffset = textureOffset;
-		float val0 = this.alpha;
 		Color _color_val0;
 		_color_val0 = this.gameObject.GetComponent<Renderer>().material.color;
-		float _a;
 		// Only alpha is replaced; the material's RGB is kept.
-		_color_val0.a = (_a = val0);
+		_color_val0.a = this.alpha;
 		Color _color_val1;
 		this.gameObject.GetComponent<Renderer>().material.color = (_color_val1 = _color_val0);
 		Vector2 textureScale = new Vector2(this.waveScale, this.waveScale);
