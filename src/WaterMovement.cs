@@ -23,12 +23,12 @@ public partial class WaterMovement : MonoBehaviour
 		float value = (Mathf.PingPong((t * this.speed), 100) * 0.15F);
 		Vector2 textureOffset = new Vector2(value, value);
 		this.gameObject.GetComponent<Renderer>().material.mainTextureOffset = textureOffset;
-		Color _color_val0;
-		_color_val0 = this.gameObject.GetComponent<Renderer>().material.color;
+		Color color;
+		color = this.gameObject.GetComponent<Renderer>().material.color;
 		// Only alpha is replaced; the material's RGB is kept.
-		_color_val0.a = this.alpha;
+		color.a = this.alpha;
 		Color _color_val1;
-		this.gameObject.GetComponent<Renderer>().material.color = (_color_val1 = _color_val0);
+		this.gameObject.GetComponent<Renderer>().material.color = (_color_val1 = color);
 		Vector2 textureScale = new Vector2(this.waveScale, this.waveScale);
 		this.gameObject.GetComponent<Renderer>().material.mainTextureScale = textureScale;
 	}
